@@ -597,4 +597,300 @@ namespace PRONTOCAMLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filepath);
     }
+    /// <summary>
+    /// Dispatch interface IProntoCam. The type library's IID is not in this source: this GUID is new.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3F0B6C52-8E1D-4A77-9C2E-5B4D1A60C7E9")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IProntoCam {
+        [System.Runtime.InteropServices.DispId(-512)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        void let_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::stdole.IFontDisp pFont);
+        [System.Runtime.InteropServices.DispId(1)]
+        short Grab();
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+        [System.Runtime.InteropServices.DispId(39)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        void let_OverlayFont([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] global::stdole.IFontDisp pFont);
+        [System.Runtime.InteropServices.DispId(60)]
+        int GetBrightnessMin();
+        [System.Runtime.InteropServices.DispId(61)]
+        int GetBrightnessMax();
+        [System.Runtime.InteropServices.DispId(62)]
+        int GetExposureMin();
+        [System.Runtime.InteropServices.DispId(63)]
+        int GetExposureMax();
+        [System.Runtime.InteropServices.DispId(64)]
+        int GetSharpnessMin();
+        [System.Runtime.InteropServices.DispId(65)]
+        int GetSharpnessMax();
+        [System.Runtime.InteropServices.DispId(66)]
+        int GetWhiteBalanceMin();
+        [System.Runtime.InteropServices.DispId(67)]
+        int GetWhiteBalanceMax();
+        [System.Runtime.InteropServices.DispId(68)]
+        int GetHueMin();
+        [System.Runtime.InteropServices.DispId(69)]
+        int GetHueMax();
+        [System.Runtime.InteropServices.DispId(70)]
+        int GetSaturationMin();
+        [System.Runtime.InteropServices.DispId(71)]
+        int GetSaturationMax();
+        [System.Runtime.InteropServices.DispId(72)]
+        int GetGammaMin();
+        [System.Runtime.InteropServices.DispId(73)]
+        int GetGammaMax();
+        [System.Runtime.InteropServices.DispId(74)]
+        int GetShutterMin();
+        [System.Runtime.InteropServices.DispId(75)]
+        int GetShutterMax();
+        [System.Runtime.InteropServices.DispId(76)]
+        int GetGainMin();
+        [System.Runtime.InteropServices.DispId(77)]
+        int GetGainMax();
+        [System.Runtime.InteropServices.DispId(78)]
+        int GetIrisMin();
+        [System.Runtime.InteropServices.DispId(79)]
+        int GetIrisMax();
+        [System.Runtime.InteropServices.DispId(80)]
+        int GetFocusMin();
+        [System.Runtime.InteropServices.DispId(81)]
+        int GetFocusMax();
+        [System.Runtime.InteropServices.DispId(84)]
+        int GetZoomMin();
+        [System.Runtime.InteropServices.DispId(85)]
+        int GetZoomMax();
+        [System.Runtime.InteropServices.DispId(86)]
+        int GetPanMin();
+        [System.Runtime.InteropServices.DispId(87)]
+        int GetPanMax();
+        [System.Runtime.InteropServices.DispId(88)]
+        int GetTiltMin();
+        [System.Runtime.InteropServices.DispId(89)]
+        int GetTiltMax();
+        [System.Runtime.InteropServices.DispId(82)]
+        int GetOpticalFilterMin();
+        [System.Runtime.InteropServices.DispId(83)]
+        int GetOpticalFilterMax();
+        [System.Runtime.InteropServices.DispId(93)]
+        int GetTriggerDelayMin();
+        [System.Runtime.InteropServices.DispId(94)]
+        int GetTriggerDelayMax();
+        [System.Runtime.InteropServices.DispId(95)]
+        int GetWhiteShadingMin();
+        [System.Runtime.InteropServices.DispId(96)]
+        int GetWhiteShadingMax();
+        [System.Runtime.InteropServices.DispId(196)]
+        void ReadBlock([System.Runtime.InteropServices.InAttribute()] int offset, [System.Runtime.InteropServices.InAttribute()] int pData, [System.Runtime.InteropServices.InAttribute()] int nBytes);
+        [System.Runtime.InteropServices.DispId(197)]
+        void WriteBlock([System.Runtime.InteropServices.InAttribute()] int offset, [System.Runtime.InteropServices.InAttribute()] int pData, int nBytes);
+        [System.Runtime.InteropServices.DispId(198)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetRawData([System.Runtime.InteropServices.InAttribute()] bool isPointer = false);
+        [System.Runtime.InteropServices.DispId(199)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetImageWindow([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y, [System.Runtime.InteropServices.InAttribute()] short sx, [System.Runtime.InteropServices.InAttribute()] short sy);
+        [System.Runtime.InteropServices.DispId(200)]
+        int GetPixel([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y);
+        [System.Runtime.InteropServices.DispId(201)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetRGBPixel([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y);
+        [System.Runtime.InteropServices.DispId(202)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetImageLine([System.Runtime.InteropServices.InAttribute()] short y);
+        [System.Runtime.InteropServices.DispId(203)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetComponentLine([System.Runtime.InteropServices.InAttribute()] short y, [System.Runtime.InteropServices.InAttribute()] short component);
+        [System.Runtime.InteropServices.DispId(204)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetImageData();
+        [System.Runtime.InteropServices.DispId(205)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetComponentData([System.Runtime.InteropServices.InAttribute()] short component);
+        [System.Runtime.InteropServices.DispId(206)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetImagePointer([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y);
+        [System.Runtime.InteropServices.DispId(207)]
+        void SaveImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filepath, [System.Runtime.InteropServices.InAttribute()] int compression = 0);
+        [System.Runtime.InteropServices.DispId(208)]
+        void SoftTrigger([System.Runtime.InteropServices.InAttribute()] bool newVal);
+        [System.Runtime.InteropServices.DispId(210)]
+        int GetWidth();
+        [System.Runtime.InteropServices.DispId(211)]
+        int GetHeight();
+        [System.Runtime.InteropServices.DispId(212)]
+        int GetBytesPerPixel();
+        [System.Runtime.InteropServices.DispId(213)]
+        int ReadRegister([System.Runtime.InteropServices.InAttribute()] int address);
+        [System.Runtime.InteropServices.DispId(214)]
+        void WriteRegister([System.Runtime.InteropServices.InAttribute()] int address, [System.Runtime.InteropServices.InAttribute()] int Val);
+        [System.Runtime.InteropServices.DispId(215)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetCameraList();
+        [System.Runtime.InteropServices.DispId(216)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetModeList();
+        [System.Runtime.InteropServices.DispId(217)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetRateList();
+        [System.Runtime.InteropServices.DispId(218)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetTriggerList();
+        [System.Runtime.InteropServices.DispId(219)]
+        void StartCapture([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filepath, [System.Runtime.InteropServices.InAttribute()] float timelapse = 0F, [System.Runtime.InteropServices.InAttribute()] float playrate = 0F);
+        [System.Runtime.InteropServices.DispId(220)]
+        void StopCapture();
+        [System.Runtime.InteropServices.DispId(221)]
+        void LoadChannel([System.Runtime.InteropServices.InAttribute()] short channel);
+        [System.Runtime.InteropServices.DispId(222)]
+        void SaveChannel([System.Runtime.InteropServices.InAttribute()] short channel);
+        [System.Runtime.InteropServices.DispId(223)]
+        short GetMaxChannel();
+        [System.Runtime.InteropServices.DispId(224)]
+        short GetIsoSpeed();
+        [System.Runtime.InteropServices.DispId(225)]
+        void SetIsoSpeed([System.Runtime.InteropServices.InAttribute()] short value);
+        [System.Runtime.InteropServices.DispId(226)]
+        void ShowProperties([System.Runtime.InteropServices.InAttribute()] bool EnableCamList = true, [System.Runtime.InteropServices.InAttribute()] short Page = 0);
+        [System.Runtime.InteropServices.DispId(227)]
+        int GetDIB();
+        [System.Runtime.InteropServices.DispId(228)]
+        void SetImageWindow([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object value);
+        [System.Runtime.InteropServices.DispId(229)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetTriggerInfo();
+        [System.Runtime.InteropServices.DispId(230)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetF7Info();
+        [System.Runtime.InteropServices.DispId(231)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        global::stdole.IPictureDisp GetPicture();
+        [System.Runtime.InteropServices.DispId(232)]
+        void Draw();
+        [System.Runtime.InteropServices.DispId(235)]
+        void OverlayRectangle([System.Runtime.InteropServices.InAttribute()] short StartX, [System.Runtime.InteropServices.InAttribute()] short StartY, [System.Runtime.InteropServices.InAttribute()] short EndX, [System.Runtime.InteropServices.InAttribute()] short EndY, [System.Runtime.InteropServices.InAttribute()] short Width = 1);
+        [System.Runtime.InteropServices.DispId(236)]
+        void OverlayEllipse([System.Runtime.InteropServices.InAttribute()] short StartX, [System.Runtime.InteropServices.InAttribute()] short StartY, [System.Runtime.InteropServices.InAttribute()] short EndX, [System.Runtime.InteropServices.InAttribute()] short EndY, [System.Runtime.InteropServices.InAttribute()] short Width = 1);
+        [System.Runtime.InteropServices.DispId(237)]
+        void OverlayLine([System.Runtime.InteropServices.InAttribute()] short StartX, [System.Runtime.InteropServices.InAttribute()] short StartY, [System.Runtime.InteropServices.InAttribute()] short EndX, [System.Runtime.InteropServices.InAttribute()] short EndY, [System.Runtime.InteropServices.InAttribute()] short Width = 1);
+        [System.Runtime.InteropServices.DispId(238)]
+        void OverlayText([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string str);
+        [System.Runtime.InteropServices.DispId(239)]
+        void OverlayClear();
+        [System.Runtime.InteropServices.DispId(240)]
+        void OverlayPixel([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y);
+        [System.Runtime.InteropServices.DispId(250)]
+        System.IntPtr GetItemList([System.Runtime.InteropServices.InAttribute()] int item, out int count);
+        [System.Runtime.InteropServices.DispId(251)]
+        int IsControls();
+        [System.Runtime.InteropServices.DispId(252)]
+        int ReadPIO();
+        [System.Runtime.InteropServices.DispId(253)]
+        void WritePIO([System.Runtime.InteropServices.InAttribute()] int value);
+        [System.Runtime.InteropServices.DispId(254)]
+        void SetSIO([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string settings = "9600,N,8,1");
+        [System.Runtime.InteropServices.DispId(255)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ReadSIO([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(1000000)] int count, int Timeout);
+        [System.Runtime.InteropServices.DispId(256)]
+        void WriteSIO([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string str, [System.Runtime.InteropServices.InAttribute()] int Timeout = 10000);
+        [System.Runtime.InteropServices.DispId(257)]
+        void SetStrobe([System.Runtime.InteropServices.InAttribute()] short index, [System.Runtime.InteropServices.InAttribute()] int duration, [System.Runtime.InteropServices.InAttribute()] int delay, [System.Runtime.InteropServices.InAttribute()] bool polarity);
+        [System.Runtime.InteropServices.DispId(258)]
+        void LoadSettings([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string profile);
+        [System.Runtime.InteropServices.DispId(259)]
+        void SaveSettings([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string profile);
+        [System.Runtime.InteropServices.DispId(260)]
+        void DrawText([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string str, [System.Runtime.InteropServices.InAttribute()] int red, [System.Runtime.InteropServices.InAttribute()] int green = -1, [System.Runtime.InteropServices.InAttribute()] int blue = -1, [System.Runtime.InteropServices.InAttribute()] short opacity = 100);
+        [System.Runtime.InteropServices.DispId(261)]
+        void DrawLine([System.Runtime.InteropServices.InAttribute()] short X1, [System.Runtime.InteropServices.InAttribute()] short Y1, [System.Runtime.InteropServices.InAttribute()] short X2, [System.Runtime.InteropServices.InAttribute()] short Y2, [System.Runtime.InteropServices.InAttribute()] short Width, [System.Runtime.InteropServices.InAttribute()] int red, [System.Runtime.InteropServices.InAttribute()] int green = -1, [System.Runtime.InteropServices.InAttribute()] int blue = -1, [System.Runtime.InteropServices.InAttribute()] short opacity = 100);
+        [System.Runtime.InteropServices.DispId(262)]
+        void DrawRectangle([System.Runtime.InteropServices.InAttribute()] short X1, [System.Runtime.InteropServices.InAttribute()] short Y1, [System.Runtime.InteropServices.InAttribute()] short X2, [System.Runtime.InteropServices.InAttribute()] short Y2, [System.Runtime.InteropServices.InAttribute()] short Width, [System.Runtime.InteropServices.InAttribute()] int red, [System.Runtime.InteropServices.InAttribute()] int green = -1, [System.Runtime.InteropServices.InAttribute()] int blue = -1, [System.Runtime.InteropServices.InAttribute()] short opacity = 100);
+        [System.Runtime.InteropServices.DispId(263)]
+        void DrawEllipse([System.Runtime.InteropServices.InAttribute()] short X1, [System.Runtime.InteropServices.InAttribute()] short Y1, [System.Runtime.InteropServices.InAttribute()] short X2, [System.Runtime.InteropServices.InAttribute()] short Y2, [System.Runtime.InteropServices.InAttribute()] short Width, [System.Runtime.InteropServices.InAttribute()] int red, [System.Runtime.InteropServices.InAttribute()] int green = -1, [System.Runtime.InteropServices.InAttribute()] int blue = -1, [System.Runtime.InteropServices.InAttribute()] short opacity = 100);
+        [System.Runtime.InteropServices.DispId(264)]
+        void DrawPixel([System.Runtime.InteropServices.InAttribute()] short x, [System.Runtime.InteropServices.InAttribute()] short y, [System.Runtime.InteropServices.InAttribute()] int red, [System.Runtime.InteropServices.InAttribute()] int green = -1, [System.Runtime.InteropServices.InAttribute()] int blue = -1, [System.Runtime.InteropServices.InAttribute()] short opacity = 100);
+        [System.Runtime.InteropServices.DispId(265)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetHistogram([System.Runtime.InteropServices.InAttribute()] short component, [System.Runtime.InteropServices.InAttribute()] int bins = 256, [System.Runtime.InteropServices.InAttribute()] short step = 1);
+        [System.Runtime.InteropServices.DispId(266)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetImageStat([System.Runtime.InteropServices.InAttribute()] short component, [System.Runtime.InteropServices.InAttribute()] short step = 1);
+        [System.Runtime.InteropServices.DispId(267)]
+        void SetROI([System.Runtime.InteropServices.InAttribute()] int X1, [System.Runtime.InteropServices.InAttribute()] int Y1, [System.Runtime.InteropServices.InAttribute()] int X2, [System.Runtime.InteropServices.InAttribute()] int Y2, [System.Runtime.InteropServices.InAttribute()] int l1 = 0, [System.Runtime.InteropServices.InAttribute()] int l2 = 0);
+        [System.Runtime.InteropServices.DispId(268)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetROI();
+        [System.Runtime.InteropServices.DispId(269)]
+        void SaveBkg([System.Runtime.InteropServices.InAttribute()] short Mode, [System.Runtime.InteropServices.InAttribute()] short frames = 8);
+        [System.Runtime.InteropServices.DispId(270)]
+        void ShowCompressionDlg();
+        [System.Runtime.InteropServices.DispId(271)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetCodecList();
+        [System.Runtime.InteropServices.DispId(272)]
+        void SetCodec([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] int quality = 0, [System.Runtime.InteropServices.InAttribute()] int datarate = 0, [System.Runtime.InteropServices.InAttribute()] int keyframe = 0);
+        [System.Runtime.InteropServices.DispId(273)]
+        void ShowCodecDlg();
+        [System.Runtime.InteropServices.DispId(274)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetCodec();
+        [System.Runtime.InteropServices.DispId(275)]
+        float GetFPS();
+        [System.Runtime.InteropServices.DispId(276)]
+        float GetFPSAcquired();
+        [System.Runtime.InteropServices.DispId(277)]
+        double GetTimestamp();
+        [System.Runtime.InteropServices.DispId(150)]
+        int GetBitsPerChannel();
+        [System.Runtime.InteropServices.DispId(151)]
+        float GetFeature([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
+        [System.Runtime.InteropServices.DispId(152)]
+        void SetFeature([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] float value);
+        [System.Runtime.InteropServices.DispId(153)]
+        float GetFeatureMin([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
+        [System.Runtime.InteropServices.DispId(154)]
+        float GetFeatureMax([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name);
+        [System.Runtime.InteropServices.DispId(155)]
+        bool GetFeatureCapability([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string inquiry);
+        [System.Runtime.InteropServices.DispId(156)]
+        bool GetFeatureControl([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Control);
+        [System.Runtime.InteropServices.DispId(157)]
+        void SetFeatureControl([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Control, [System.Runtime.InteropServices.InAttribute()] bool state);
+        [System.Runtime.InteropServices.DispId(158)]
+        void SetLUT([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object LUT, [System.Runtime.InteropServices.InAttribute()] short channels);
+        [System.Runtime.InteropServices.DispId(159)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetLUT();
+        [System.Runtime.InteropServices.DispId(160)]
+        void SetGains([System.Runtime.InteropServices.InAttribute()] float fRedGain, [System.Runtime.InteropServices.InAttribute()] float fGreenGain = -1F, [System.Runtime.InteropServices.InAttribute()] float fBlueGain = -1F, [System.Runtime.InteropServices.InAttribute()] float fGreenGain2 = -1F);
+        [System.Runtime.InteropServices.DispId(280)]
+        void SetLevels([System.Runtime.InteropServices.InAttribute()] short minR, [System.Runtime.InteropServices.InAttribute()] short maxR, [System.Runtime.InteropServices.InAttribute()] short minG = 0, [System.Runtime.InteropServices.InAttribute()] short maxG = 0, [System.Runtime.InteropServices.InAttribute()] short minB = 0, [System.Runtime.InteropServices.InAttribute()] short maxB = 0);
+        [System.Runtime.InteropServices.DispId(281)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        object GetLevels();
+        [System.Runtime.InteropServices.DispId(282)]
+        void LoadImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string filepath);
+    }
+    /// <summary>
+    /// CoClass interface ProntoCam: new ProntoCam() creates a ProntoCamClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3F0B6C52-8E1D-4A77-9C2E-5B4D1A60C7E9")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(global::PRONTOCAMLib.ProntoCamClass))]
+    public interface ProntoCam : global::PRONTOCAMLib.IProntoCam, global::PRONTOCAMLib._IProntoCamEvents_Event {
+    }
+    /// <summary>
+    /// Event dispatch interface _IProntoCamEvents. The type library names no event; this GUID is new.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("A4C91E07-2B53-4F8D-8D16-7E0F3B92D5A1")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IProntoCamEvents {
+    }
+    public interface _IProntoCamEvents_Event {
+    }
 }

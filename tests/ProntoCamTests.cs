@@ -1,0 +1,108 @@
+namespace PRONTOCAMLib.Tests {
+    // One test a job (numbers as in JOBS.md), each through new ProntoCam() and the stand-in in stubs/.
+    public class ProntoCamTests {
+        readonly global::PRONTOCAMLib.ProntoCam cam;
+
+        public ProntoCamTests() {
+            global::PRONTOCAMLib.Stubs.ProntoCamStub.Register();
+            cam = new global::PRONTOCAMLib.ProntoCam();
+        }
+
+        // The stand-in's pattern at Brightness 0: R = x, G = y, B = (x + y) / 2.
+        static int Pattern(int x, int y) => x | y << 8 | (x + y) / 2 << 16;
+
+        [Xunit.Fact]
+        public void AcquireAFrame() {
+            Xunit.Assert.Equal(1, cam.Grab());
+            double first = cam.GetTimestamp();
+            cam.SoftTrigger(true);
+            Xunit.Assert.Equal(3, cam.Grab());
+            Xunit.Assert.True(cam.GetTimestamp() > first);
+            Xunit.Assert.True(cam.GetFPSAcquired() > 0);
+            Xunit.Assert.True(cam.GetFPS() > 0);
+            Xunit.Assert.Equal(new[] { 160, 120, 3, 8 }, new[] { cam.GetWidth(), cam.GetHeight(), cam.GetBytesPerPixel(), cam.GetBitsPerChannel() });
+        }
+
+        [Xunit.Fact]
+        public void ReadTheImage() {
+            cam.Grab();
+            Xunit.Assert.Equal(Pattern(10, 20), cam.GetPixel(10, 20));
+            Xunit.Assert.Equal(new[] { 10, 20, 15 }, (int[])cam.GetRGBPixel(10, 20));
+            Xunit.Assert.Equal(10, ((byte[])cam.GetImageLine(20))[30]);
+            Xunit.Assert.Equal(15, ((byte[])cam.GetComponentLine(20, 2))[10]);
+            Xunit.Assert.Equal(20, ((byte[,])cam.GetImageData())[20, 31]);
+            Xunit.Assert.Equal(20, ((byte[,])cam.GetComponentData(1))[20, 10]);
+            Xunit.Assert.Equal(new byte[,] { { 10, 20, 15, 11, 20, 15 }, { 10, 21, 15, 11, 21, 16 } }, (byte[,])cam.GetImageWindow(10, 20, 2, 2));
+            Xunit.Assert.Equal(57600, ((byte[])cam.GetRawData()).Length);
+            var frame = new global::System.IntPtr((int)cam.GetRawData(true));
+            Xunit.Assert.Equal(20, global::System.Runtime.InteropServices.Marshal.ReadByte(frame, (20 * 160 + 10) * 3 + 1));
+            Xunit.Assert.Equal(10, global::System.Runtime.InteropServices.Marshal.ReadByte(new global::System.IntPtr((int)cam.GetImagePointer(10, 20))));
+            var dib = new global::System.IntPtr(cam.GetDIB());
+            Xunit.Assert.Equal(160, global::System.Runtime.InteropServices.Marshal.ReadInt32(dib, 4));
+            Xunit.Assert.Equal(10, global::System.Runtime.InteropServices.Marshal.ReadByte(dib, 40 + (119 - 20) * 480 + 10 * 3 + 2));
+            var picture = (global::stdole.Picture)cam.GetPicture();
+            Xunit.Assert.Equal((int)dib, picture.Handle);
+            Xunit.Assert.Equal(120 * 2540 / 96, picture.Height);
+        }
+
+        [Xunit.Fact]
+        public void APointOutsideTheFrameComesBackAsAnException() {
+            Xunit.Assert.Throws<global::System.ArgumentOutOfRangeException>(() => cam.GetPixel(160, 0));
+            Xunit.Assert.Throws<global::System.ArgumentOutOfRangeException>(() => cam.GetImageWindow(150, 0, 20, 1));
+        }
+
+        [Xunit.Fact]
+        public void WriteTheImage() {
+            cam.SetImageWindow(5, 6, new byte[,] { { 1, 2, 3, 4, 5, 6 } });
+            Xunit.Assert.Equal(1 | 2 << 8 | 3 << 16, cam.GetPixel(5, 6));
+            Xunit.Assert.Equal(4 | 5 << 8 | 6 << 16, cam.GetPixel(6, 6));
+            string path = global::System.IO.Path.GetTempFileName();
+            global::System.IO.File.WriteAllBytes(path, global::System.Text.Encoding.ASCII.GetBytes("P6\n# two pixels\n2 1\n255\n\u0007\u0008\u0009abc"));
+            cam.LoadImage(path);
+            Xunit.Assert.Equal(new[] { 2, 1 }, new[] { cam.GetWidth(), cam.GetHeight() });
+            Xunit.Assert.Equal('a' | 'b' << 8 | 'c' << 16, cam.GetPixel(1, 0));
+            cam.Grab();
+            Xunit.Assert.Equal(7 | 8 << 8 | 9 << 16, cam.GetPixel(0, 0));
+        }
+
+        [Xunit.Fact]
+        public void SaveTheImage() {
+            cam.DrawPixel(0, 0, 200, 100, 50);
+            string path = global::System.IO.Path.GetTempFileName();
+            cam.SaveImage(path);
+            byte[] file = global::System.IO.File.ReadAllBytes(path);
+            Xunit.Assert.Equal("P6\n160 120\n255\n", global::System.Text.Encoding.ASCII.GetString(file, 0, 15));
+            Xunit.Assert.Equal(new byte[] { 200, 100, 50, 1, 0, 0 }, new global::System.ArraySegment<byte>(file, 15, 6));
+            Xunit.Assert.Equal(15 + 57600, file.Length);
+        }
+
+        [Xunit.Fact]
+        public void AnalyseTheImage() {
+            Xunit.Assert.Equal(new[] { 0, 0, 159, 119, 0, 0 }, (int[])cam.GetROI());
+            cam.SetROI(120, 0, 129, 0);
+            Xunit.Assert.Equal(new[] { 120, 0, 129, 0, 0, 0 }, (int[])cam.GetROI());
+            var histogram = (int[])cam.GetHistogram(0);
+            Xunit.Assert.Equal(256, histogram.Length);
+            Xunit.Assert.Equal(new[] { 0, 1, 1, 0 }, new[] { histogram[119], histogram[120], histogram[129], histogram[130] });
+            Xunit.Assert.Equal(new[] { 4, 1 }, (int[])cam.GetHistogram(0, 2, 2));
+            Xunit.Assert.Equal(new[] { 124.5, global::System.Math.Sqrt(8.25), 120, 129 }, (double[])cam.GetImageStat(0));
+            Xunit.Assert.Equal(124.0, ((double[])cam.GetImageStat(0, 2))[0]);
+        }
+
+        [Xunit.Fact]
+        public void DrawIntoTheImage() {
+            cam.DrawLine(0, 50, 9, 50, 1, 255);
+            Xunit.Assert.Equal(0xFFFFFF, cam.GetPixel(9, 50));
+            cam.DrawRectangle(20, 20, 30, 30, 3, 0, 255, 0);
+            Xunit.Assert.Equal(0x00FF00, cam.GetPixel(31, 25));
+            Xunit.Assert.Equal(Pattern(25, 25), cam.GetPixel(25, 25));
+            cam.DrawEllipse(40, 40, 60, 50, 1, 9, 9, 9);
+            Xunit.Assert.Equal(0x090909, cam.GetPixel(60, 45));
+            Xunit.Assert.Equal(0x090909, cam.GetPixel(50, 40));
+            cam.DrawText(100, 100, "A B", 7, 7, 7);
+            Xunit.Assert.Equal(new[] { 0x070707, Pattern(108, 100), 0x070707 }, new[] { cam.GetPixel(107, 107), cam.GetPixel(108, 100), cam.GetPixel(116, 100) });
+            cam.DrawPixel(80, 0, 180, -1, -1, 50);
+            Xunit.Assert.Equal(130 | 90 << 8 | 110 << 16, cam.GetPixel(80, 0));
+        }
+    }
+}
