@@ -24,11 +24,11 @@ namespace PRONTOCAMLib.Stubs {
 
         // The camera's features: name, min, max, start value and the controls it has.
         static readonly string[] table = {
-            "Brightness 0 255 0 OnOff", "Exposure 0 1023 512 Auto OnOff OnePush", "Sharpness 0 255 128 OnOff",
-            "WhiteBalance 0 1023 512 Auto OnOff OnePush", "Hue 0 255 128 OnOff", "Saturation 0 255 128 OnOff",
-            "Gamma 1 4 1 OnOff", "Shutter 1 4095 100 Auto OnOff OnePush", "Gain 0 680 0 Auto OnOff OnePush",
-            "Iris 0 7 4 Auto OnOff", "Focus 0 1023 0 Auto OnOff OnePush", "Zoom 0 1023 0 OnOff", "Pan -180 180 0 OnOff",
-            "Tilt -90 90 0 OnOff", "OpticalFilter 0 3 0 OnOff", "TriggerDelay 0 4095 0 OnOff", "WhiteShading 0 255 0 Auto OnOff OnePush",
+            "Brightness 0 255 0 OnOff", "Exposure 0 1023 512 Auto OnOff OnePush", "Sharpness 0 127 64 OnOff",
+            "WhiteBalance 0 3000 1500 Auto OnOff OnePush", "Hue 0 359 180 OnOff", "Saturation 0 511 256 OnOff",
+            "Gamma 1 4 1 OnOff", "Shutter 1 4000 100 Auto OnOff OnePush", "Gain 0 680 0 Auto OnOff OnePush",
+            "Iris 0 7 4 Auto OnOff", "Focus 0 2047 0 Auto OnOff OnePush", "Zoom 0 1000 0 OnOff", "Pan -180 180 0 OnOff",
+            "Tilt -90 90 0 OnOff", "OpticalFilter 0 3 0 OnOff", "TriggerDelay 0 4095 0 OnOff", "WhiteShading 0 63 0 Auto OnOff OnePush",
         };
 
         readonly global::System.Collections.Generic.Dictionary<string, Feature> features = new global::System.Collections.Generic.Dictionary<string, Feature>();
@@ -39,6 +39,10 @@ namespace PRONTOCAMLib.Stubs {
         int[] roi, ink = new int[3];
         int alpha;
         bool trigger;
+        short isoSpeed = 400;
+        readonly byte[] memory = new byte[0x10000];  // the camera's memory; its 4-byte words are the registers
+        readonly float[][] channels = new float[4][];
+        global::System.IntPtr items;
 
         public ProntoCamStub() {
             foreach (string row in table) {
@@ -47,8 +51,21 @@ namespace PRONTOCAMLib.Stubs {
                 f.On.Add("OnOff");
                 features.Add(p[0], f);
             }
+            for (int c = 0; c < channels.Length; c++) channels[c] = Values();
             Resize(160, 120);
             Make();
+        }
+
+        // The feature values, in the table's order.
+        float[] Values() {
+            var values = new global::System.Collections.Generic.List<float>();
+            foreach (Feature f in features.Values) values.Add(f.Value);
+            return values.ToArray();
+        }
+
+        void Restore(float[] values) {
+            int k = 0;
+            foreach (Feature f in features.Values) f.Value = values[k++];
         }
 
         Feature F(string name) {
@@ -208,6 +225,7 @@ namespace PRONTOCAMLib.Stubs {
 
         public float GetFeatureMin(string name) => F(name).Min;
         public float GetFeatureMax(string name) => F(name).Max;
+        // The controls stand from the fifth word of the feature's row on.
         public bool GetFeatureCapability(string name, string inquiry) => global::System.Array.IndexOf(F(name).Controls, inquiry, 4) >= 0;
         public bool GetFeatureControl(string name, string Control) => F(name).On.Contains(Control);
 
@@ -215,6 +233,59 @@ namespace PRONTOCAMLib.Stubs {
             if (!GetFeatureCapability(name, Control)) throw new global::System.ArgumentException(name + " has no control " + Control, "Control");
             F(name).On.Remove(Control);
             if (state) F(name).On.Add(Control);
+        }
+
+        // 13. Cameras, modes and lists.
+        public object GetCameraList() => new[] { "Stand-in camera" };
+        public object GetModeList() => new[] { w + "x" + h + " RGB 8" };
+        public object GetRateList() => new[] { GetFPS().ToString(global::System.Globalization.CultureInfo.InvariantCulture) };
+        public object GetTriggerList() => new[] { "Off", "Software" };
+        public object GetTriggerInfo() => new object[] { ((string[])GetTriggerList())[trigger ? 1 : 0], GetFeature("TriggerDelay") };
+        public object GetF7Info() => new[] { 0, 0, w, h };
+        public short GetIsoSpeed() => isoSpeed;
+        public void SetIsoSpeed(short value) { isoSpeed = value; }
+
+        // Item 0 to 3: the camera, mode, rate or trigger list, as count NUL-terminated ANSI strings
+        // one after another; the block is the stand-in's until the next call.
+        public global::System.IntPtr GetItemList(int item, out int count) {
+            var list = (string[])new[] { GetCameraList(), GetModeList(), GetRateList(), GetTriggerList() }[item];
+            count = list.Length;
+            global::System.Runtime.InteropServices.Marshal.FreeHGlobal(items);
+            byte[] ansi = global::System.Text.Encoding.Default.GetBytes(string.Join("\0", list) + "\0");
+            items = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(ansi.Length);
+            global::System.Runtime.InteropServices.Marshal.Copy(ansi, 0, items, ansi.Length);
+            return items;
+        }
+
+        // Bit k is set while the k-th feature of the table is switched on (its OnOff control).
+        public int IsControls() {
+            int bits = 0, k = 0;
+            foreach (Feature f in features.Values) bits |= (f.On.Contains("OnOff") ? 1 : 0) << k++;
+            return bits;
+        }
+
+        // 14. Registers and camera memory.
+        public int ReadRegister(int address) => global::System.BitConverter.ToInt32(memory, address);
+        public void WriteRegister(int address, int Val) { global::System.BitConverter.GetBytes(Val).CopyTo(memory, address); }
+        public void ReadBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy(memory, offset, (global::System.IntPtr)pData, nBytes); }
+        public void WriteBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy((global::System.IntPtr)pData, memory, offset, nBytes); }
+
+        // 15. Memory channels and settings profiles (a profile is a file of "name value" lines).
+        public short GetMaxChannel() => (short)(channels.Length - 1);
+        public void SaveChannel(short channel) { channels[channel] = Values(); }
+        public void LoadChannel(short channel) { Restore(channels[channel]); }
+
+        public void SaveSettings(string profile) {
+            var lines = new global::System.Collections.Generic.List<string>();
+            foreach (var f in features) lines.Add(f.Key + " " + f.Value.Value.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture));
+            global::System.IO.File.WriteAllLines(profile, lines);
+        }
+
+        public void LoadSettings(string profile) {
+            foreach (string line in global::System.IO.File.ReadAllLines(profile)) {
+                string[] p = line.Split(' ');
+                SetFeature(p[0], float.Parse(p[1], global::System.Globalization.CultureInfo.InvariantCulture));
+            }
         }
 
         // 4. Read the image.
@@ -354,24 +425,9 @@ namespace PRONTOCAMLib.Stubs {
         public void let_Font(global::stdole.IFontDisp pFont) { throw new global::System.NotImplementedException(); }
         public void AboutBox() { throw new global::System.NotImplementedException(); }
         public void let_OverlayFont(global::stdole.IFontDisp pFont) { throw new global::System.NotImplementedException(); }
-        public void ReadBlock(int offset, int pData, int nBytes) { throw new global::System.NotImplementedException(); }
-        public void WriteBlock(int offset, int pData, int nBytes) { throw new global::System.NotImplementedException(); }
-        public int ReadRegister(int address) { throw new global::System.NotImplementedException(); }
-        public void WriteRegister(int address, int Val) { throw new global::System.NotImplementedException(); }
-        public object GetCameraList() { throw new global::System.NotImplementedException(); }
-        public object GetModeList() { throw new global::System.NotImplementedException(); }
-        public object GetRateList() { throw new global::System.NotImplementedException(); }
-        public object GetTriggerList() { throw new global::System.NotImplementedException(); }
         public void StartCapture(string filepath, float timelapse, float playrate) { throw new global::System.NotImplementedException(); }
         public void StopCapture() { throw new global::System.NotImplementedException(); }
-        public void LoadChannel(short channel) { throw new global::System.NotImplementedException(); }
-        public void SaveChannel(short channel) { throw new global::System.NotImplementedException(); }
-        public short GetMaxChannel() { throw new global::System.NotImplementedException(); }
-        public short GetIsoSpeed() { throw new global::System.NotImplementedException(); }
-        public void SetIsoSpeed(short value) { throw new global::System.NotImplementedException(); }
         public void ShowProperties(bool EnableCamList, short Page) { throw new global::System.NotImplementedException(); }
-        public object GetTriggerInfo() { throw new global::System.NotImplementedException(); }
-        public object GetF7Info() { throw new global::System.NotImplementedException(); }
         public void Draw() { throw new global::System.NotImplementedException(); }
         public void OverlayRectangle(short StartX, short StartY, short EndX, short EndY, short Width) { throw new global::System.NotImplementedException(); }
         public void OverlayEllipse(short StartX, short StartY, short EndX, short EndY, short Width) { throw new global::System.NotImplementedException(); }
@@ -379,16 +435,12 @@ namespace PRONTOCAMLib.Stubs {
         public void OverlayText(short x, short y, string str) { throw new global::System.NotImplementedException(); }
         public void OverlayClear() { throw new global::System.NotImplementedException(); }
         public void OverlayPixel(short x, short y) { throw new global::System.NotImplementedException(); }
-        public global::System.IntPtr GetItemList(int item, out int count) { throw new global::System.NotImplementedException(); }
-        public int IsControls() { throw new global::System.NotImplementedException(); }
         public int ReadPIO() { throw new global::System.NotImplementedException(); }
         public void WritePIO(int value) { throw new global::System.NotImplementedException(); }
         public void SetSIO(string settings) { throw new global::System.NotImplementedException(); }
         public string ReadSIO(int count, int Timeout) { throw new global::System.NotImplementedException(); }
         public void WriteSIO(string str, int Timeout) { throw new global::System.NotImplementedException(); }
         public void SetStrobe(short index, int duration, int delay, bool polarity) { throw new global::System.NotImplementedException(); }
-        public void LoadSettings(string profile) { throw new global::System.NotImplementedException(); }
-        public void SaveSettings(string profile) { throw new global::System.NotImplementedException(); }
         public void SaveBkg(short Mode, short frames) { throw new global::System.NotImplementedException(); }
         public void ShowCompressionDlg() { throw new global::System.NotImplementedException(); }
         public object GetCodecList() { throw new global::System.NotImplementedException(); }

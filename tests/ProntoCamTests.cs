@@ -104,5 +104,98 @@ namespace PRONTOCAMLib.Tests {
             cam.DrawPixel(80, 0, 180, -1, -1, 50);
             Xunit.Assert.Equal(130 | 90 << 8 | 110 << 16, cam.GetPixel(80, 0));
         }
+
+        [Xunit.Fact]
+        public void FeatureRanges() {
+            string[] names = { "Brightness", "Exposure", "Sharpness", "WhiteBalance", "Hue", "Saturation", "Gamma", "Shutter", "Gain", "Iris", "Focus", "Zoom", "Pan", "Tilt", "OpticalFilter", "TriggerDelay", "WhiteShading" };
+            int[] ranges = {
+                cam.GetBrightnessMin(), cam.GetBrightnessMax(), cam.GetExposureMin(), cam.GetExposureMax(), cam.GetSharpnessMin(), cam.GetSharpnessMax(),
+                cam.GetWhiteBalanceMin(), cam.GetWhiteBalanceMax(), cam.GetHueMin(), cam.GetHueMax(), cam.GetSaturationMin(), cam.GetSaturationMax(),
+                cam.GetGammaMin(), cam.GetGammaMax(), cam.GetShutterMin(), cam.GetShutterMax(), cam.GetGainMin(), cam.GetGainMax(),
+                cam.GetIrisMin(), cam.GetIrisMax(), cam.GetFocusMin(), cam.GetFocusMax(), cam.GetZoomMin(), cam.GetZoomMax(),
+                cam.GetPanMin(), cam.GetPanMax(), cam.GetTiltMin(), cam.GetTiltMax(), cam.GetOpticalFilterMin(), cam.GetOpticalFilterMax(),
+                cam.GetTriggerDelayMin(), cam.GetTriggerDelayMax(), cam.GetWhiteShadingMin(), cam.GetWhiteShadingMax(),
+            };
+            for (int k = 0; k < names.Length; k++)
+                Xunit.Assert.Equal(new[] { cam.GetFeatureMin(names[k]), cam.GetFeatureMax(names[k]) }, new float[] { ranges[2 * k], ranges[2 * k + 1] });
+        }
+
+        [Xunit.Fact]
+        public void NamedFeatures() {
+            cam.SetFeature("Brightness", 40);
+            Xunit.Assert.Equal(40F, cam.GetFeature("Brightness"));
+            cam.Grab();
+            Xunit.Assert.Equal(Pattern(0, 0) + 0x282828, cam.GetPixel(0, 0));
+            cam.SetFeature("Brightness", 1000);
+            Xunit.Assert.Equal(cam.GetBrightnessMax(), cam.GetFeature("Brightness"));
+            cam.SetFeature("Brightness", -5);
+            Xunit.Assert.Equal(cam.GetBrightnessMin(), cam.GetFeature("Brightness"));
+            Xunit.Assert.True(cam.GetFeatureCapability("Exposure", "Auto"));
+            Xunit.Assert.False(cam.GetFeatureCapability("Brightness", "Auto"));
+            Xunit.Assert.False(cam.GetFeatureControl("Exposure", "Auto"));
+            cam.SetFeatureControl("Exposure", "Auto", true);
+            Xunit.Assert.True(cam.GetFeatureControl("Exposure", "Auto"));
+            Xunit.Assert.Equal(0, cam.GetFeatureMin("Exposure"));
+            Xunit.Assert.Equal(1023, cam.GetFeatureMax("Exposure"));
+        }
+
+        [Xunit.Fact]
+        public void AMistakenFeatureOrControlComesBackAsArgumentException() {
+            Xunit.Assert.Throws<global::System.ArgumentException>(() => cam.GetFeature("Colour"));
+            Xunit.Assert.Throws<global::System.ArgumentException>(() => cam.SetFeature("Colour", 1));
+            Xunit.Assert.Throws<global::System.ArgumentException>(() => cam.SetFeatureControl("Brightness", "Auto", true));
+        }
+
+        [Xunit.Fact]
+        public void CamerasModesAndLists() {
+            Xunit.Assert.Equal(new[] { "160x120 RGB 8" }, (string[])cam.GetModeList());
+            Xunit.Assert.Equal(new[] { cam.GetFPS().ToString() }, (string[])cam.GetRateList());
+            Xunit.Assert.Single((string[])cam.GetCameraList());
+            int count;
+            global::System.IntPtr list = cam.GetItemList(3, out count);
+            string first = global::System.Runtime.InteropServices.Marshal.PtrToStringAnsi(list);
+            string second = global::System.Runtime.InteropServices.Marshal.PtrToStringAnsi(list + first.Length + 1);
+            Xunit.Assert.Equal((string[])cam.GetTriggerList(), new[] { first, second });
+            Xunit.Assert.Equal(2, count);
+            cam.SetFeature("TriggerDelay", 12);
+            cam.SoftTrigger(true);
+            Xunit.Assert.Equal(new object[] { "Software", 12F }, (object[])cam.GetTriggerInfo());
+            Xunit.Assert.Equal(new[] { 0, 0, 160, 120 }, (int[])cam.GetF7Info());
+            cam.SetIsoSpeed(800);
+            Xunit.Assert.Equal(800, cam.GetIsoSpeed());
+            Xunit.Assert.Equal(1, cam.IsControls() & 1);
+            cam.SetFeatureControl("Brightness", "OnOff", false);
+            Xunit.Assert.Equal(0, cam.IsControls() & 1);
+        }
+
+        [Xunit.Fact]
+        public void RegistersAndCameraMemory() {
+            int buffer = global::PRONTOCAMLib.Stubs.LowMemory.Take(8);
+            global::System.Runtime.InteropServices.Marshal.Copy(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, 0, new global::System.IntPtr(buffer), 8);
+            cam.WriteBlock(16, buffer, 8);
+            Xunit.Assert.Equal(0x08070605, cam.ReadRegister(20));
+            cam.WriteRegister(16, -1);
+            cam.ReadBlock(14, buffer, 8);
+            var read = new byte[8];
+            global::System.Runtime.InteropServices.Marshal.Copy(new global::System.IntPtr(buffer), read, 0, 8);
+            Xunit.Assert.Equal(new byte[] { 0, 0, 255, 255, 255, 255, 5, 6 }, read);
+        }
+
+        [Xunit.Fact]
+        public void MemoryChannelsAndSettingsProfiles() {
+            Xunit.Assert.Equal(3, cam.GetMaxChannel());
+            cam.SetFeature("Gain", 100);
+            cam.SaveChannel(1);
+            string path = global::System.IO.Path.GetTempFileName();
+            cam.SetFeature("Gain", 7.5F);
+            cam.SaveSettings(path);
+            cam.SetFeature("Gain", 5);
+            cam.LoadChannel(1);
+            Xunit.Assert.Equal(100F, cam.GetFeature("Gain"));
+            cam.LoadSettings(path);
+            Xunit.Assert.Equal(7.5F, cam.GetFeature("Gain"));
+            cam.LoadChannel(0);
+            Xunit.Assert.Equal(0F, cam.GetFeature("Gain"));
+        }
     }
 }
