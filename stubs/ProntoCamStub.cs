@@ -35,6 +35,8 @@ namespace PRONTOCAMLib.Stubs {
         int w, h, frames;
         byte* px, dib;     // the frame (w * h * 3 bytes, R G B) and its DIB, in the low block
         byte[] scene;      // the image that LoadImage read; null: the pattern
+        int[] bkg;         // the background that SaveBkg kept; null: none
+        float[] gains = { -1F, -1F, -1F, -1F };
         double stamp, last;
         int[] roi, ink = new int[3];
         int alpha;
@@ -43,6 +45,15 @@ namespace PRONTOCAMLib.Stubs {
         readonly byte[] memory = new byte[0x10000];  // the camera's memory; its 4-byte words are the registers
         readonly float[][] channels = new float[4][];
         global::System.IntPtr items;
+        global::System.IO.FileStream capture;
+        string codec = "PPM";
+        object lut;
+        short[] levels = { 0, 255, 0, 255, 0, 255 };
+        readonly global::System.Collections.Generic.List<string> overlay = new global::System.Collections.Generic.List<string>();
+        global::stdole.Font overlayFont;
+        int pio;
+        string sio = "9600,N,8,1";
+        readonly global::System.Text.StringBuilder serial = new global::System.Text.StringBuilder();
 
         public ProntoCamStub() {
             foreach (string row in table) {
@@ -81,6 +92,7 @@ namespace PRONTOCAMLib.Stubs {
             px = (byte*)LowMemory.Take(w * h * 3);
             dib = (byte*)LowMemory.Take(40 + Stride * h);
             roi = null;
+            bkg = null;
         }
 
         int Stride => (w * 3 + 3) & ~3;
@@ -91,8 +103,18 @@ namespace PRONTOCAMLib.Stubs {
             return scene != null ? scene[i] : (c == 0 ? x : c == 1 ? y : (x + y) / 2) + (int)F("Brightness").Value;
         }
 
+        // The next frame: the scene less the background, times the gains (-1 leaves a channel as it is).
         void Make() {
-            for (int i = 0; i < w * h * 3; i++) px[i] = (byte)global::System.Math.Max(0, global::System.Math.Min(255, Scene(i)));
+            for (int i = 0; i < w * h * 3; i++) {
+                int v = Scene(i) - (bkg != null ? bkg[i] : 0);
+                if (gains[i % 3] != -1F) v = (int)(v * gains[i % 3]);
+                px[i] = (byte)global::System.Math.Max(0, global::System.Math.Min(255, v));
+            }
+        }
+
+        // A call whose only effect is on the screen: one console line naming it and its arguments.
+        static void Say(params object[] parts) {
+            global::System.Console.WriteLine(string.Join(" ", parts));
         }
 
         // The index of pixel (x, y) in the frame; a point outside the frame is the caller's mistake.
@@ -163,6 +185,7 @@ namespace PRONTOCAMLib.Stubs {
             Make();
             last = stamp;
             stamp = global::System.Diagnostics.Stopwatch.GetTimestamp() / (double)global::System.Diagnostics.Stopwatch.Frequency;
+            if (capture != null) Write(capture, codec == "PPM");
             return (short)++frames;
         }
 
@@ -349,15 +372,38 @@ namespace PRONTOCAMLib.Stubs {
         }
 
         // 6. Save the image as a binary PPM.
-        void WritePPM(global::System.IO.Stream s) {
-            byte[] head = global::System.Text.Encoding.ASCII.GetBytes("P6\n" + w + " " + h + "\n255\n");
+        void Write(global::System.IO.Stream s, bool header) {
+            byte[] head = global::System.Text.Encoding.ASCII.GetBytes(header ? "P6\n" + w + " " + h + "\n255\n" : "");
             s.Write(head, 0, head.Length);
             s.Write(Raw(), 0, w * h * 3);
         }
 
         public void SaveImage(string filepath, int compression) {
-            using (var s = global::System.IO.File.Create(filepath)) WritePPM(s);
+            using (var s = global::System.IO.File.Create(filepath)) Write(s, true);
         }
+
+        // 7. Record video: each frame grabbed is appended to the file, as a PPM image or as raw bytes.
+        public object GetCodecList() => new[] { "PPM", "RAW" };
+
+        public void SetCodec(string name, int quality, int datarate, int keyframe) {
+            if (global::System.Array.IndexOf((string[])GetCodecList(), name) < 0) throw new global::System.ArgumentException("Unknown codec: " + name, "name");
+            codec = name;
+        }
+
+        public string GetCodec() => codec;
+
+        public void StartCapture(string filepath, float timelapse, float playrate) {
+            StopCapture();
+            capture = global::System.IO.File.Create(filepath);
+        }
+
+        public void StopCapture() {
+            if (capture != null) capture.Dispose();
+            capture = null;
+        }
+
+        public void ShowCodecDlg() { Say("ShowCodecDlg"); }
+        public void ShowCompressionDlg() { Say("ShowCompressionDlg"); }
 
         // 8. Analyse the image over the ROI.
         public object GetHistogram(short component, int bins, short step) {
@@ -421,36 +467,63 @@ namespace PRONTOCAMLib.Stubs {
             Dot(x, y, 1);
         }
 
-        // Jobs that their own issues make work.
-        public void let_Font(global::stdole.IFontDisp pFont) { throw new global::System.NotImplementedException(); }
-        public void AboutBox() { throw new global::System.NotImplementedException(); }
-        public void let_OverlayFont(global::stdole.IFontDisp pFont) { throw new global::System.NotImplementedException(); }
-        public void StartCapture(string filepath, float timelapse, float playrate) { throw new global::System.NotImplementedException(); }
-        public void StopCapture() { throw new global::System.NotImplementedException(); }
-        public void ShowProperties(bool EnableCamList, short Page) { throw new global::System.NotImplementedException(); }
-        public void Draw() { throw new global::System.NotImplementedException(); }
-        public void OverlayRectangle(short StartX, short StartY, short EndX, short EndY, short Width) { throw new global::System.NotImplementedException(); }
-        public void OverlayEllipse(short StartX, short StartY, short EndX, short EndY, short Width) { throw new global::System.NotImplementedException(); }
-        public void OverlayLine(short StartX, short StartY, short EndX, short EndY, short Width) { throw new global::System.NotImplementedException(); }
-        public void OverlayText(short x, short y, string str) { throw new global::System.NotImplementedException(); }
-        public void OverlayClear() { throw new global::System.NotImplementedException(); }
-        public void OverlayPixel(short x, short y) { throw new global::System.NotImplementedException(); }
-        public int ReadPIO() { throw new global::System.NotImplementedException(); }
-        public void WritePIO(int value) { throw new global::System.NotImplementedException(); }
-        public void SetSIO(string settings) { throw new global::System.NotImplementedException(); }
-        public string ReadSIO(int count, int Timeout) { throw new global::System.NotImplementedException(); }
-        public void WriteSIO(string str, int Timeout) { throw new global::System.NotImplementedException(); }
-        public void SetStrobe(short index, int duration, int delay, bool polarity) { throw new global::System.NotImplementedException(); }
-        public void SaveBkg(short Mode, short frames) { throw new global::System.NotImplementedException(); }
-        public void ShowCompressionDlg() { throw new global::System.NotImplementedException(); }
-        public object GetCodecList() { throw new global::System.NotImplementedException(); }
-        public void SetCodec(string name, int quality, int datarate, int keyframe) { throw new global::System.NotImplementedException(); }
-        public void ShowCodecDlg() { throw new global::System.NotImplementedException(); }
-        public string GetCodec() { throw new global::System.NotImplementedException(); }
-        public void SetLUT(object LUT, short channels) { throw new global::System.NotImplementedException(); }
-        public object GetLUT() { throw new global::System.NotImplementedException(); }
-        public void SetGains(float fRedGain, float fGreenGain, float fBlueGain, float fGreenGain2) { throw new global::System.NotImplementedException(); }
-        public void SetLevels(short minR, short maxR, short minG, short maxG, short minB, short maxB) { throw new global::System.NotImplementedException(); }
-        public object GetLevels() { throw new global::System.NotImplementedException(); }
+        // 9. Background: Mode 0 drops it; another Mode keeps the scene now (the scene is still, so the
+        // mean of frames frames is the scene itself).
+        public void SaveBkg(short Mode, short frames) {
+            bkg = Mode == 0 ? null : new int[w * h * 3];
+            for (int i = 0; bkg != null && i < bkg.Length; i++) bkg[i] = Scene(i);
+        }
+
+        // 10. Overlay graphics: a list that Draw writes to the console, one line an item.
+        void Shape(string kind, short StartX, short StartY, short EndX, short EndY, short Width) {
+            overlay.Add(kind + " " + StartX + "," + StartY + " " + EndX + "," + EndY + " width " + Width);
+        }
+
+        public void OverlayRectangle(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Rectangle", StartX, StartY, EndX, EndY, Width); }
+        public void OverlayEllipse(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Ellipse", StartX, StartY, EndX, EndY, Width); }
+        public void OverlayLine(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Line", StartX, StartY, EndX, EndY, Width); }
+        public void OverlayText(short x, short y, string str) { overlay.Add("Text " + x + "," + y + " \"" + str + "\" in " + (overlayFont == null ? "the default font" : overlayFont.Name)); }
+        public void OverlayPixel(short x, short y) { overlay.Add("Pixel " + x + "," + y); }
+        public void OverlayClear() { overlay.Clear(); }
+        public void let_OverlayFont(global::stdole.IFontDisp pFont) { overlayFont = (global::stdole.Font)pFont; }
+
+        public void Draw() {
+            Say("Draw", overlay.Count, "overlay items");
+            foreach (string item in overlay) Say(item);
+        }
+
+        // 12. Colour correction.
+        public void SetLUT(object LUT, short channels) { lut = LUT; }
+        public object GetLUT() => lut;
+        public void SetGains(float fRedGain, float fGreenGain, float fBlueGain, float fGreenGain2) { gains = new[] { fRedGain, fGreenGain, fBlueGain, fGreenGain2 }; }
+        public void SetLevels(short minR, short maxR, short minG, short maxG, short minB, short maxB) { levels = new[] { minR, maxR, minG, maxG, minB, maxB }; }
+        public object GetLevels() => levels;
+
+        // 16. Digital and serial I/O, through a loopback plug: what is written comes back.
+        public int ReadPIO() => pio;
+        public void WritePIO(int value) { pio = value; }
+        public void SetSIO(string settings) { sio = settings; }
+
+        // The settings' data bits ("9600,N,7,1": 7) are what crosses the line of each character.
+        public void WriteSIO(string str, int Timeout) {
+            foreach (char c in str) serial.Append((char)(c & ((1 << int.Parse(sio.Split(',')[2])) - 1)));
+        }
+
+        public string ReadSIO(int count, int Timeout) {
+            string text = serial.ToString(0, global::System.Math.Min(count, serial.Length));
+            serial.Remove(0, text.Length);
+            return text;
+        }
+
+        public void SetStrobe(short index, int duration, int delay, bool polarity) { Say("SetStrobe", index, duration, delay, polarity); }
+
+        // 17. Dialogs and the control's font.
+        public void AboutBox() { Say("AboutBox"); }
+        public void ShowProperties(bool EnableCamList, short Page) { Say("ShowProperties", EnableCamList, Page); }
+
+        public void let_Font(global::stdole.IFontDisp pFont) {
+            var font = (global::stdole.Font)pFont;
+            Say("Font", font.Name, font.Size);
+        }
     }
 }

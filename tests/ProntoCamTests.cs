@@ -8,6 +8,19 @@ namespace PRONTOCAMLib.Tests {
             cam = new global::PRONTOCAMLib.ProntoCam();
         }
 
+        // What the calls write to the console.
+        static string ConsoleOf(global::System.Action calls) {
+            var screen = new global::System.IO.StringWriter();
+            var old = global::System.Console.Out;
+            global::System.Console.SetOut(screen);
+            try {
+                calls();
+            } finally {
+                global::System.Console.SetOut(old);
+            }
+            return screen.ToString().Replace("\r", "");
+        }
+
         // The stand-in's pattern at Brightness 0: R = x, G = y, B = (x + y) / 2.
         static int Pattern(int x, int y) => x | y << 8 | (x + y) / 2 << 16;
 
@@ -196,6 +209,89 @@ namespace PRONTOCAMLib.Tests {
             Xunit.Assert.Equal(7.5F, cam.GetFeature("Gain"));
             cam.LoadChannel(0);
             Xunit.Assert.Equal(0F, cam.GetFeature("Gain"));
+        }
+
+        [Xunit.Fact]
+        public void RecordVideo() {
+            Xunit.Assert.Equal(new[] { "PPM", "RAW" }, (string[])cam.GetCodecList());
+            cam.SetCodec("RAW");
+            Xunit.Assert.Equal("RAW", cam.GetCodec());
+            string path = global::System.IO.Path.GetTempFileName();
+            cam.StartCapture(path);
+            cam.Grab();
+            cam.Grab();
+            cam.StopCapture();
+            cam.Grab();
+            byte[] file = global::System.IO.File.ReadAllBytes(path);
+            Xunit.Assert.Equal(2 * 57600, file.Length);
+            Xunit.Assert.Equal(20, file[57600 + (20 * 160 + 10) * 3 + 1]);
+            Xunit.Assert.Equal("ShowCodecDlg\nShowCompressionDlg\n", ConsoleOf(() => { cam.ShowCodecDlg(); cam.ShowCompressionDlg(); }));
+            Xunit.Assert.Throws<global::System.ArgumentException>(() => cam.SetCodec("H.264"));
+            Xunit.Assert.Equal("RAW", cam.GetCodec());
+        }
+
+        [Xunit.Fact]
+        public void Background() {
+            cam.SaveBkg(1);
+            cam.SetFeature("Brightness", 10);
+            cam.Grab();
+            Xunit.Assert.Equal(0x0A0A0A, cam.GetPixel(50, 60));
+            cam.SaveBkg(0);
+            cam.Grab();
+            Xunit.Assert.Equal(Pattern(50, 60) + 0x0A0A0A, cam.GetPixel(50, 60));
+        }
+
+        [Xunit.Fact]
+        public void OverlayGraphics() {
+            var font = new global::stdole.StdFont();
+            font.Name = "Courier";
+            cam.let_OverlayFont((global::stdole.IFontDisp)font);
+            cam.OverlayRectangle(1, 2, 3, 4);
+            cam.OverlayEllipse(5, 6, 7, 8, 2);
+            cam.OverlayLine(0, 0, 9, 9, 3);
+            cam.OverlayText(10, 20, "hi");
+            cam.OverlayPixel(7, 7);
+            Xunit.Assert.Equal("Draw 5 overlay items\nRectangle 1,2 3,4 width 1\nEllipse 5,6 7,8 width 2\nLine 0,0 9,9 width 3\nText 10,20 \"hi\" in Courier\nPixel 7,7\n", ConsoleOf(cam.Draw));
+            Xunit.Assert.Equal(Pattern(7, 7), cam.GetPixel(7, 7));
+            cam.OverlayClear();
+            Xunit.Assert.Equal("Draw 0 overlay items\n", ConsoleOf(cam.Draw));
+        }
+
+        [Xunit.Fact]
+        public void ColourCorrection() {
+            byte[] table = { 3, 2, 1 };
+            cam.SetLUT(table, 1);
+            Xunit.Assert.Equal(table, (byte[])cam.GetLUT());
+            cam.SetGains(2);
+            cam.Grab();
+            Xunit.Assert.Equal(20 | 20 << 8 | 15 << 16, cam.GetPixel(10, 20));
+            cam.SetGains(-1, 0.5F, 0);
+            cam.Grab();
+            Xunit.Assert.Equal(10 | 10 << 8, cam.GetPixel(10, 20));
+            cam.SetLevels(1, 2);
+            Xunit.Assert.Equal(new short[] { 1, 2, 0, 0, 0, 0 }, (short[])cam.GetLevels());
+        }
+
+        [Xunit.Fact]
+        public void DigitalAndSerialIO() {
+            cam.WritePIO(0x5A);
+            Xunit.Assert.Equal(0x5A, cam.ReadPIO());
+            cam.SetSIO("9600,N,7,1");
+            cam.WriteSIO("\u00e9 ok");
+            Xunit.Assert.Equal("i ", cam.ReadSIO(2, 100));
+            cam.SetSIO();
+            cam.WriteSIO("\u00e9");
+            Xunit.Assert.Equal("ok\u00e9", cam.ReadSIO(10, 100));
+            Xunit.Assert.Equal("", cam.ReadSIO(10, 100));
+            Xunit.Assert.Equal("SetStrobe 1 500 20 True\n", ConsoleOf(() => cam.SetStrobe(1, 500, 20, true)));
+        }
+
+        [Xunit.Fact]
+        public void DialogsAndTheControlsFont() {
+            var font = new global::stdole.StdFont();
+            font.Name = "Arial";
+            font.Size = 12;
+            Xunit.Assert.Equal("AboutBox\nShowProperties True 0\nFont Arial 12\n", ConsoleOf(() => { cam.AboutBox(); cam.ShowProperties(); cam.let_Font((global::stdole.IFontDisp)font); }));
         }
     }
 }
