@@ -98,15 +98,16 @@ namespace PRONTOCAMLib.Stubs {
         int Stride => (w * 3 + 3) & ~3;
 
         // The scene's value of byte i of the frame: LoadImage's image, or a pattern of the position and Brightness.
-        int Scene(int i) {
+        int Scene(int i, int brightness) {
             int x = i / 3 % w, y = i / 3 / w, c = i % 3;
-            return scene != null ? scene[i] : (c == 0 ? x : c == 1 ? y : (x + y) / 2) + (int)F("Brightness").Value;
+            return scene != null ? scene[i] : (c == 0 ? x : c == 1 ? y : (x + y) / 2) + brightness;
         }
 
         // The next frame: the scene less the background, times the gains (-1 leaves a channel as it is).
         void Make() {
+            int brightness = (int)F("Brightness").Value;
             for (int i = 0; i < w * h * 3; i++) {
-                int v = Scene(i) - (bkg != null ? bkg[i] : 0);
+                int v = Scene(i, brightness) - (bkg != null ? bkg[i] : 0);
                 if (gains[i % 3] != -1F) v = (int)(v * gains[i % 3]);
                 px[i] = (byte)global::System.Math.Max(0, global::System.Math.Min(255, v));
             }
@@ -134,14 +135,16 @@ namespace PRONTOCAMLib.Stubs {
             return a;
         }
 
-        // Rows y..y+sy-1 of columns x..x+sx-1: all three components (component -1), or one.
+        // Rows y..y+sy-1 of columns x..x+sx-1: all three components (component -1), or one (checked by the caller).
         byte[,] Window(int x, int y, int sx, int sy, int component) {
             At(x, y);
             At(x + sx - 1, y + sy - 1);
             int k = component < 0 ? 3 : 1;
             var a = new byte[sy, sx * k];
-            for (int r = 0; r < sy; r++)
-                for (int j = 0; j < sx * k; j++) a[r, j] = px[At(x, y + r) + (k == 3 ? j : j * 3 + Component(component))];
+            for (int r = 0; r < sy; r++) {
+                int start = At(x, y + r);
+                for (int j = 0; j < sx * k; j++) a[r, j] = px[start + (k == 3 ? j : j * 3 + component)];
+            }
             return a;
         }
 
@@ -258,59 +261,6 @@ namespace PRONTOCAMLib.Stubs {
             if (state) F(name).On.Add(Control);
         }
 
-        // 13. Cameras, modes and lists.
-        public object GetCameraList() => new[] { "Stand-in camera" };
-        public object GetModeList() => new[] { w + "x" + h + " RGB 8" };
-        public object GetRateList() => new[] { GetFPS().ToString(global::System.Globalization.CultureInfo.InvariantCulture) };
-        public object GetTriggerList() => new[] { "Off", "Software" };
-        public object GetTriggerInfo() => new object[] { ((string[])GetTriggerList())[trigger ? 1 : 0], GetFeature("TriggerDelay") };
-        public object GetF7Info() => new[] { 0, 0, w, h };
-        public short GetIsoSpeed() => isoSpeed;
-        public void SetIsoSpeed(short value) { isoSpeed = value; }
-
-        // Item 0 to 3: the camera, mode, rate or trigger list, as count NUL-terminated ANSI strings
-        // one after another; the block is the stand-in's until the next call.
-        public global::System.IntPtr GetItemList(int item, out int count) {
-            var list = (string[])new[] { GetCameraList(), GetModeList(), GetRateList(), GetTriggerList() }[item];
-            count = list.Length;
-            global::System.Runtime.InteropServices.Marshal.FreeHGlobal(items);
-            byte[] ansi = global::System.Text.Encoding.Default.GetBytes(string.Join("\0", list) + "\0");
-            items = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(ansi.Length);
-            global::System.Runtime.InteropServices.Marshal.Copy(ansi, 0, items, ansi.Length);
-            return items;
-        }
-
-        // Bit k is set while the k-th feature of the table is switched on (its OnOff control).
-        public int IsControls() {
-            int bits = 0, k = 0;
-            foreach (Feature f in features.Values) bits |= (f.On.Contains("OnOff") ? 1 : 0) << k++;
-            return bits;
-        }
-
-        // 14. Registers and camera memory.
-        public int ReadRegister(int address) => global::System.BitConverter.ToInt32(memory, address);
-        public void WriteRegister(int address, int Val) { global::System.BitConverter.GetBytes(Val).CopyTo(memory, address); }
-        public void ReadBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy(memory, offset, (global::System.IntPtr)pData, nBytes); }
-        public void WriteBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy((global::System.IntPtr)pData, memory, offset, nBytes); }
-
-        // 15. Memory channels and settings profiles (a profile is a file of "name value" lines).
-        public short GetMaxChannel() => (short)(channels.Length - 1);
-        public void SaveChannel(short channel) { channels[channel] = Values(); }
-        public void LoadChannel(short channel) { Restore(channels[channel]); }
-
-        public void SaveSettings(string profile) {
-            var lines = new global::System.Collections.Generic.List<string>();
-            foreach (var f in features) lines.Add(f.Key + " " + f.Value.Value.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture));
-            global::System.IO.File.WriteAllLines(profile, lines);
-        }
-
-        public void LoadSettings(string profile) {
-            foreach (string line in global::System.IO.File.ReadAllLines(profile)) {
-                string[] p = line.Split(' ');
-                SetFeature(p[0], float.Parse(p[1], global::System.Globalization.CultureInfo.InvariantCulture));
-            }
-        }
-
         // 4. Read the image.
         public int GetPixel(short x, short y) {
             int i = At(x, y);
@@ -349,9 +299,11 @@ namespace PRONTOCAMLib.Stubs {
         // 5. Write the image.
         public void SetImageWindow(short x, short y, object value) {
             var a = (byte[,])value;
-            Window(x, y, a.GetLength(1) / 3, a.GetLength(0), -1);
-            for (int r = 0; r < a.GetLength(0); r++)
-                for (int j = 0; j < a.GetLength(1); j++) px[At(x, y + r) + j] = a[r, j];
+            At(x + a.GetLength(1) / 3 - 1, y + a.GetLength(0) - 1);
+            for (int r = 0; r < a.GetLength(0); r++) {
+                int start = At(x, y + r);
+                for (int j = 0; j < a.GetLength(1); j++) px[start + j] = a[r, j];
+            }
         }
 
         // Reads a binary PPM (P6, 8 bits a channel) as the scene; its size becomes the frame's.
@@ -408,7 +360,8 @@ namespace PRONTOCAMLib.Stubs {
         // 8. Analyse the image over the ROI.
         public object GetHistogram(short component, int bins, short step) {
             var hist = new int[bins];
-            foreach (int i in Roi(step)) hist[px[i + Component(component)] * bins / 256]++;
+            int c = Component(component);
+            foreach (int i in Roi(step)) hist[px[i + c] * bins / 256]++;
             return hist;
         }
 
@@ -416,8 +369,9 @@ namespace PRONTOCAMLib.Stubs {
         public object GetImageStat(short component, short step) {
             double sum = 0, squares = 0, min = 255, max = 0;
             var list = Roi(step);
+            int c = Component(component);
             foreach (int i in list) {
-                int v = px[i + Component(component)];
+                int v = px[i + c];
                 sum += v;
                 squares += v * v;
                 min = global::System.Math.Min(min, v);
@@ -434,6 +388,32 @@ namespace PRONTOCAMLib.Stubs {
         }
 
         public object GetROI() => (roi ?? new[] { 0, 0, w - 1, h - 1, 0, 0 }).Clone();
+
+        // 9. Background: Mode 0 drops it; another Mode keeps the scene as it is now (the scene holds
+        // still, so the mean over the given number of frames is the scene itself).
+        public void SaveBkg(short Mode, short frames) {
+            bkg = Mode == 0 ? null : new int[w * h * 3];
+            int brightness = (int)F("Brightness").Value;
+            for (int i = 0; bkg != null && i < bkg.Length; i++) bkg[i] = Scene(i, brightness);
+        }
+
+        // 10. Overlay graphics: a list that Draw writes to the console, one line an item.
+        void Shape(string kind, short StartX, short StartY, short EndX, short EndY, short Width) {
+            overlay.Add(kind + " " + StartX + "," + StartY + " " + EndX + "," + EndY + " width " + Width);
+        }
+
+        public void OverlayRectangle(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Rectangle", StartX, StartY, EndX, EndY, Width); }
+        public void OverlayEllipse(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Ellipse", StartX, StartY, EndX, EndY, Width); }
+        public void OverlayLine(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Line", StartX, StartY, EndX, EndY, Width); }
+        public void OverlayText(short x, short y, string str) { overlay.Add("Text " + x + "," + y + " \"" + str + "\" in " + (overlayFont == null ? "the default font" : overlayFont.Name)); }
+        public void OverlayPixel(short x, short y) { overlay.Add("Pixel " + x + "," + y); }
+        public void OverlayClear() { overlay.Clear(); }
+        public void let_OverlayFont(global::stdole.IFontDisp pFont) { overlayFont = (global::stdole.Font)pFont; }
+
+        public void Draw() {
+            Say("Draw", overlay.Count, "overlay items");
+            foreach (string item in overlay) Say(item);
+        }
 
         // 11. Draw into the image.
         public void DrawText(short x, short y, string str, int red, int green, int blue, short opacity) {
@@ -467,37 +447,65 @@ namespace PRONTOCAMLib.Stubs {
             Dot(x, y, 1);
         }
 
-        // 9. Background: Mode 0 drops it; another Mode keeps the scene now (the scene is still, so the
-        // mean of frames frames is the scene itself).
-        public void SaveBkg(short Mode, short frames) {
-            bkg = Mode == 0 ? null : new int[w * h * 3];
-            for (int i = 0; bkg != null && i < bkg.Length; i++) bkg[i] = Scene(i);
-        }
-
-        // 10. Overlay graphics: a list that Draw writes to the console, one line an item.
-        void Shape(string kind, short StartX, short StartY, short EndX, short EndY, short Width) {
-            overlay.Add(kind + " " + StartX + "," + StartY + " " + EndX + "," + EndY + " width " + Width);
-        }
-
-        public void OverlayRectangle(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Rectangle", StartX, StartY, EndX, EndY, Width); }
-        public void OverlayEllipse(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Ellipse", StartX, StartY, EndX, EndY, Width); }
-        public void OverlayLine(short StartX, short StartY, short EndX, short EndY, short Width) { Shape("Line", StartX, StartY, EndX, EndY, Width); }
-        public void OverlayText(short x, short y, string str) { overlay.Add("Text " + x + "," + y + " \"" + str + "\" in " + (overlayFont == null ? "the default font" : overlayFont.Name)); }
-        public void OverlayPixel(short x, short y) { overlay.Add("Pixel " + x + "," + y); }
-        public void OverlayClear() { overlay.Clear(); }
-        public void let_OverlayFont(global::stdole.IFontDisp pFont) { overlayFont = (global::stdole.Font)pFont; }
-
-        public void Draw() {
-            Say("Draw", overlay.Count, "overlay items");
-            foreach (string item in overlay) Say(item);
-        }
-
         // 12. Colour correction.
         public void SetLUT(object LUT, short channels) { lut = LUT; }
         public object GetLUT() => lut;
         public void SetGains(float fRedGain, float fGreenGain, float fBlueGain, float fGreenGain2) { gains = new[] { fRedGain, fGreenGain, fBlueGain, fGreenGain2 }; }
         public void SetLevels(short minR, short maxR, short minG, short maxG, short minB, short maxB) { levels = new[] { minR, maxR, minG, maxG, minB, maxB }; }
         public object GetLevels() => levels;
+
+        // 13. Cameras, modes and lists.
+        public object GetCameraList() => new[] { "Stand-in camera" };
+        public object GetModeList() => new[] { w + "x" + h + " RGB 8" };
+        public object GetRateList() => new[] { GetFPS().ToString(global::System.Globalization.CultureInfo.InvariantCulture) };
+        public object GetTriggerList() => new[] { "Off", "Software" };
+        public object GetTriggerInfo() => new object[] { ((string[])GetTriggerList())[trigger ? 1 : 0], GetFeature("TriggerDelay") };
+        public object GetF7Info() => new[] { 0, 0, w, h };
+        public short GetIsoSpeed() => isoSpeed;
+        public void SetIsoSpeed(short value) { isoSpeed = value; }
+
+        // Item 0 to 3: the camera, mode, rate or trigger list, as count NUL-terminated ANSI strings
+        // one after another; the block is the stand-in's until the next call.
+        public global::System.IntPtr GetItemList(int item, out int count) {
+            var list = (string[])new[] { GetCameraList(), GetModeList(), GetRateList(), GetTriggerList() }[item];
+            count = list.Length;
+            global::System.Runtime.InteropServices.Marshal.FreeHGlobal(items);
+            byte[] ansi = global::System.Text.Encoding.Default.GetBytes(string.Join("\0", list) + "\0");
+            items = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(ansi.Length);
+            global::System.Runtime.InteropServices.Marshal.Copy(ansi, 0, items, ansi.Length);
+            return items;
+        }
+
+        // Bit k is set while the k-th feature of the table is switched on (its OnOff control).
+        public int IsControls() {
+            int bits = 0, k = 0;
+            foreach (Feature f in features.Values) bits |= (f.On.Contains("OnOff") ? 1 : 0) << k++;
+            return bits;
+        }
+
+        // 14. Registers and camera memory.
+        public int ReadRegister(int address) => global::System.BitConverter.ToInt32(memory, address);
+        public void WriteRegister(int address, int Val) { global::System.BitConverter.GetBytes(Val).CopyTo(memory, address); }
+        public void ReadBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy(memory, offset, (global::System.IntPtr)pData, nBytes); }
+        public void WriteBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy((global::System.IntPtr)pData, memory, offset, nBytes); }
+
+        // 15. Memory channels and settings profiles (a profile is a file of "name value" lines).
+        public short GetMaxChannel() => (short)(channels.Length - 1);
+        public void SaveChannel(short channel) { channels[channel] = Values(); }
+        public void LoadChannel(short channel) { Restore(channels[channel]); }
+
+        public void SaveSettings(string profile) {
+            var lines = new global::System.Collections.Generic.List<string>();
+            foreach (var f in features) lines.Add(f.Key + " " + f.Value.Value.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture));
+            global::System.IO.File.WriteAllLines(profile, lines);
+        }
+
+        public void LoadSettings(string profile) {
+            foreach (string line in global::System.IO.File.ReadAllLines(profile)) {
+                string[] p = line.Split(' ');
+                SetFeature(p[0], float.Parse(p[1], global::System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
 
         // 16. Digital and serial I/O, through a loopback plug: what is written comes back.
         public int ReadPIO() => pio;
