@@ -514,7 +514,8 @@ namespace PRONTOCAMLib.Stubs {
 
         // The settings' data bits ("9600,N,7,1": 7) are what crosses the line of each character.
         public void WriteSIO(string str, int Timeout) {
-            foreach (char c in str) serial.Append((char)(c & ((1 << int.Parse(sio.Split(',')[2])) - 1)));
+            int mask = (1 << int.Parse(sio.Split(',')[2])) - 1;
+            foreach (char c in str) serial.Append((char)(c & mask));
         }
 
         public string ReadSIO(int count, int Timeout) {
