@@ -4,8 +4,8 @@ namespace PRONTOCAMLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6E4688A6-4FCE-40FF-9D27-8AC603C7BF43")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(global::PRONTOCAMLib._IProntoCamEvents))]
     public class ProntoCamClass : global::PRONTOCAMLib.IProntoCam, global::PRONTOCAMLib.ProntoCam, global::PRONTOCAMLib._IProntoCamEvents_Event {
         /// <summary>
