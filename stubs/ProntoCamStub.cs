@@ -183,7 +183,7 @@ namespace PRONTOCAMLib.Stubs {
             for (int s = 0; s <= n; s++) Dot(x1 + (int)global::System.Math.Round((x2 - x1) * (double)s / n), y1 + (int)global::System.Math.Round((y2 - y1) * (double)s / n), width);
         }
 
-        // 1. Acquire a frame.
+        // Acquire a frame.
         public short Grab() {
             Make();
             last = stamp;
@@ -205,7 +205,7 @@ namespace PRONTOCAMLib.Stubs {
         public float GetFPS() => 30F;
         public float GetFPSAcquired() => frames < 2 ? 0F : (float)(1 / (stamp - last));
 
-        // 2. Feature ranges.
+        // Feature ranges.
         public int GetBrightnessMin() => (int)F("Brightness").Min;
         public int GetBrightnessMax() => (int)F("Brightness").Max;
         public int GetExposureMin() => (int)F("Exposure").Min;
@@ -241,7 +241,7 @@ namespace PRONTOCAMLib.Stubs {
         public int GetWhiteShadingMin() => (int)F("WhiteShading").Min;
         public int GetWhiteShadingMax() => (int)F("WhiteShading").Max;
 
-        // 3. Named features.
+        // Named features.
         public float GetFeature(string name) => F(name).Value;
 
         public void SetFeature(string name, float value) {
@@ -261,7 +261,7 @@ namespace PRONTOCAMLib.Stubs {
             if (state) F(name).On.Add(Control);
         }
 
-        // 4. Read the image.
+        // Read the image.
         public int GetPixel(short x, short y) {
             int i = At(x, y);
             return px[i] | px[i + 1] << 8 | px[i + 2] << 16;
@@ -296,7 +296,7 @@ namespace PRONTOCAMLib.Stubs {
 
         public global::stdole.IPictureDisp GetPicture() => new StdPictureStub(GetDIB(), w, h);
 
-        // 5. Write the image.
+        // Write the image.
         public void SetImageWindow(short x, short y, object value) {
             var a = (byte[,])value;
             At(x + a.GetLength(1) / 3 - 1, y + a.GetLength(0) - 1);
@@ -323,7 +323,7 @@ namespace PRONTOCAMLib.Stubs {
             Make();
         }
 
-        // 6. Save the image as a binary PPM.
+        // Save the image as a binary PPM.
         void Write(global::System.IO.Stream s, bool header) {
             byte[] head = global::System.Text.Encoding.ASCII.GetBytes(header ? "P6\n" + w + " " + h + "\n255\n" : "");
             s.Write(head, 0, head.Length);
@@ -334,7 +334,7 @@ namespace PRONTOCAMLib.Stubs {
             using (var s = global::System.IO.File.Create(filepath)) Write(s, true);
         }
 
-        // 7. Record video: each frame grabbed is appended to the file, as a PPM image or as raw bytes.
+        // Record video: each frame grabbed is appended to the file, as a PPM image or as raw bytes.
         public object GetCodecList() => new[] { "PPM", "RAW" };
 
         public void SetCodec(string name, int quality, int datarate, int keyframe) {
@@ -357,7 +357,7 @@ namespace PRONTOCAMLib.Stubs {
         public void ShowCodecDlg() { Say("ShowCodecDlg"); }
         public void ShowCompressionDlg() { Say("ShowCompressionDlg"); }
 
-        // 8. Analyse the image over the ROI.
+        // Analyse the image over the ROI.
         public object GetHistogram(short component, int bins, short step) {
             var hist = new int[bins];
             int c = Component(component);
@@ -389,7 +389,7 @@ namespace PRONTOCAMLib.Stubs {
 
         public object GetROI() => (roi ?? new[] { 0, 0, w - 1, h - 1, 0, 0 }).Clone();
 
-        // 9. Background: Mode 0 drops it; another Mode keeps the scene as it is now (the scene holds
+        // Background: Mode 0 drops it; another Mode keeps the scene as it is now (the scene holds
         // still, so the mean over the given number of frames is the scene itself).
         public void SaveBkg(short Mode, short frames) {
             bkg = Mode == 0 ? null : new int[w * h * 3];
@@ -397,7 +397,7 @@ namespace PRONTOCAMLib.Stubs {
             for (int i = 0; bkg != null && i < bkg.Length; i++) bkg[i] = Scene(i, brightness);
         }
 
-        // 10. Overlay graphics: a list that Draw writes to the console, one line an item.
+        // Overlay graphics: a list that Draw writes to the console, one line an item.
         void Shape(string kind, short StartX, short StartY, short EndX, short EndY, short Width) {
             overlay.Add(kind + " " + StartX + "," + StartY + " " + EndX + "," + EndY + " width " + Width);
         }
@@ -415,7 +415,7 @@ namespace PRONTOCAMLib.Stubs {
             foreach (string item in overlay) Say(item);
         }
 
-        // 11. Draw into the image.
+        // Draw into the image.
         public void DrawText(short x, short y, string str, int red, int green, int blue, short opacity) {
             Ink(red, green, blue, opacity);
             for (int i = 0; i < str.Length; i++)
@@ -447,14 +447,14 @@ namespace PRONTOCAMLib.Stubs {
             Dot(x, y, 1);
         }
 
-        // 12. Colour correction.
+        // Colour correction.
         public void SetLUT(object LUT, short channels) { lut = LUT; }
         public object GetLUT() => lut;
         public void SetGains(float fRedGain, float fGreenGain, float fBlueGain, float fGreenGain2) { gains = new[] { fRedGain, fGreenGain, fBlueGain, fGreenGain2 }; }
         public void SetLevels(short minR, short maxR, short minG, short maxG, short minB, short maxB) { levels = new[] { minR, maxR, minG, maxG, minB, maxB }; }
         public object GetLevels() => levels;
 
-        // 13. Cameras, modes and lists.
+        // Cameras, modes and lists.
         public object GetCameraList() => new[] { "Stand-in camera" };
         public object GetModeList() => new[] { w + "x" + h + " RGB 8" };
         public object GetRateList() => new[] { GetFPS().ToString(global::System.Globalization.CultureInfo.InvariantCulture) };
@@ -483,13 +483,13 @@ namespace PRONTOCAMLib.Stubs {
             return bits;
         }
 
-        // 14. Registers and camera memory.
+        // Registers and camera memory.
         public int ReadRegister(int address) => global::System.BitConverter.ToInt32(memory, address);
         public void WriteRegister(int address, int Val) { global::System.BitConverter.GetBytes(Val).CopyTo(memory, address); }
         public void ReadBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy(memory, offset, (global::System.IntPtr)pData, nBytes); }
         public void WriteBlock(int offset, int pData, int nBytes) { global::System.Runtime.InteropServices.Marshal.Copy((global::System.IntPtr)pData, memory, offset, nBytes); }
 
-        // 15. Memory channels and settings profiles (a profile is a file of "name value" lines).
+        // Memory channels and settings profiles (a profile is a file of "name value" lines).
         public short GetMaxChannel() => (short)(channels.Length - 1);
         public void SaveChannel(short channel) { channels[channel] = Values(); }
         public void LoadChannel(short channel) { Restore(channels[channel]); }
@@ -507,7 +507,7 @@ namespace PRONTOCAMLib.Stubs {
             }
         }
 
-        // 16. Digital and serial I/O, through a loopback plug: what is written comes back.
+        // Digital and serial I/O, through a loopback plug: what is written comes back.
         public int ReadPIO() => pio;
         public void WritePIO(int value) { pio = value; }
         public void SetSIO(string settings) { sio = settings; }
@@ -526,7 +526,7 @@ namespace PRONTOCAMLib.Stubs {
 
         public void SetStrobe(short index, int duration, int delay, bool polarity) { Say("SetStrobe", index, duration, delay, polarity); }
 
-        // 17. Dialogs and the control's font.
+        // Dialogs and the control's font.
         public void AboutBox() { Say("AboutBox"); }
         public void ShowProperties(bool EnableCamList, short Page) { Say("ShowProperties", EnableCamList, Page); }
 

@@ -1,5 +1,5 @@
 namespace PRONTOCAMLib.Tests {
-    // One test a job (numbers as in JOBS.md), each through new ProntoCam() and the stand-in in stubs/.
+    // Each test goes through new ProntoCam() and the stand-in in stubs/.
     public class ProntoCamTests {
         readonly global::PRONTOCAMLib.ProntoCam cam;
 
